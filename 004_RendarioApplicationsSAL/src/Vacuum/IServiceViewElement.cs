@@ -1,0 +1,10 @@
+/*
+ * Base contract that gives a service-view element only a name.
+ */
+namespace Rendario.Applications.SAL.Vacuum
+{
+    public interface IServiceViewElement
+    {
+        string Name { get; }
+    }
+}

@@ -1,0 +1,13 @@
+/*
+ * Internal valve contract with close, open, lock-opened and unlock-opened actions.
+ */
+namespace Rendario.Applications.SAL.Vacuum
+{
+    internal interface IValve
+    {
+        IAction Close { get; }
+        IAction Open { get; }
+        IAction LockOpened { get; }
+        IAction UnLockOpened { get; }
+    }
+}

@@ -1,0 +1,10 @@
+/*
+ * A lock-open valve action that also exposes its lock client.
+ */
+namespace Rendario.Applications.SAL.Vacuum
+{
+    public interface IValveLockOpen : IAction
+    {
+        IValveLockClient ValveLockClient { get; }
+    }
+}
