@@ -13,7 +13,7 @@ using System.Reflection;
 [assembly: System.Reflection.AssemblyCompanyAttribute("Rendario.Imaging.gen")]
 [assembly: System.Reflection.AssemblyConfigurationAttribute("Debug")]
 [assembly: System.Reflection.AssemblyFileVersionAttribute("1.0.0.0")]
-[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+5bb68c23584218aeabcf4a6f1d1c6d6e64b51189")]
+[assembly: System.Reflection.AssemblyInformationalVersionAttribute("1.0.0+a2c6498c9e55a2ba799ee608332b9c9b6fb22a34")]
 [assembly: System.Reflection.AssemblyProductAttribute("Rendario.Imaging.gen")]
 [assembly: System.Reflection.AssemblyTitleAttribute("Rendario.Imaging.gen")]
 [assembly: System.Reflection.AssemblyVersionAttribute("1.0.0.0")]
