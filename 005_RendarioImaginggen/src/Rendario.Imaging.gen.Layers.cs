@@ -164,4 +164,10 @@ namespace Rendario.Imaging.gen {
     [ComVisible(false)]
     public interface _IZoomLayerEvents_Event {
     }
+
+    /// <summary>
+    /// The COM form of an image memento, as IMementoConversions hands it out.
+    /// </summary>
+    public interface IMemento {
+    }
 }

@@ -76,3 +76,18 @@ namespace Rendario.ImageProcessing.Interface.Raw.Enums
         Tukey
     }
 }
+
+namespace Rendario.ImageProcessing.Interface.Raw
+{
+    public enum SuccesStatus
+    {
+    }
+
+    public enum PatternMatchAlgorithm
+    {
+    }
+
+    public class Acceptance
+    {
+    }
+}

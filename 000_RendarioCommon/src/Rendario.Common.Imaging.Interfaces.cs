@@ -1,0 +1,9 @@
+/*
+ * The image interfaces shared by the other parts.
+ */
+namespace Rendario.Common.Imaging.Interfaces
+{
+    public interface IMicroscopeImageQuantified
+    {
+    }
+}

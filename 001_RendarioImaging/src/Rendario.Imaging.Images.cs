@@ -1,0 +1,17 @@
+/*
+ * The image types that the image-processing and SAL interfaces pass around. Only what those
+ * interfaces use is declared here.
+ */
+using System;
+
+namespace Rendario.Imaging
+{
+    [Serializable]
+    public class RawImage
+    {
+    }
+
+    public class Memento
+    {
+    }
+}
