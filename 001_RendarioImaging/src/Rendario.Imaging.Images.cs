@@ -14,4 +14,12 @@ namespace Rendario.Imaging
     public class Memento
     {
     }
+
+    public class AdornedImage
+    {
+    }
+
+    public class AdornedBitmap
+    {
+    }
 }

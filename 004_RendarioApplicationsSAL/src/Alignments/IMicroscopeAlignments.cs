@@ -3,7 +3,6 @@
   */
  using Rendario.Applications.SAL.AutoFunctions;
  using Rendario.Applications.SAL.Imaging;
- using Rendario.Applications.SAL.Tools;
 
 namespace Rendario.Applications.SAL.Alignments
 {

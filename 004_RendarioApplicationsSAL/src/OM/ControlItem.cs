@@ -6,7 +6,7 @@ using System.Windows;
 
 using Rendario.Applications.SAL;
 using Rendario.Common;
-using Rendario.Imaging.AdornedImage;
+using Rendario.Imaging;
 
 namespace Rendario.Applications.SAL.OM
 {

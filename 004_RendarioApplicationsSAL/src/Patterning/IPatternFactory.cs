@@ -9,7 +9,7 @@ using System.Collections.Generic;
 using Rendario.Common;
 using Rendario.Common.Metadata;
 using Rendario.Common.Quantities;
-using Rendario.Imaging.AdornedImage;
+using Rendario.Imaging;
 
 namespace Rendario.Applications.SAL.Patterning
 {

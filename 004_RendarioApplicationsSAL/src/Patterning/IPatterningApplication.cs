@@ -5,8 +5,7 @@
 using Rendario.Common;
 using Rendario.Common.Metadata;
 using Rendario.Common.Quantities;
-using Rendario.Imaging.AdornedImage;
-using Rendario.Imaging.RawImage;
+using Rendario.Imaging;
 
 namespace Rendario.Applications.SAL.Patterning
 {

@@ -6,7 +6,7 @@
 using System;
 using Rendario.Common;
 using Rendario.Common.Quantities;
-using Rendario.Imaging.AdornedImage;
+using Rendario.Imaging;
 
 namespace Rendario.Applications.SAL.Patterning
 {

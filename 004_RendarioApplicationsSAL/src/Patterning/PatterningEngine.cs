@@ -7,8 +7,8 @@
  */
 using System;
 using Rendario.Common;
-using Rendario.Common.PanicWarning;
-using Rendario.Imaging.RawImage;
+using Rendario.Common.Quantities;
+using Rendario.Imaging;
 
 namespace Rendario.Applications.SAL.Patterning
 {

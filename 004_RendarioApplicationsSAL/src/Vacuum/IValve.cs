@@ -3,7 +3,7 @@
  */
 namespace Rendario.Applications.SAL.Vacuum
 {
-    internal interface IValve
+    public interface IValve
     {
         IAction Close { get; }
         IAction Open { get; }

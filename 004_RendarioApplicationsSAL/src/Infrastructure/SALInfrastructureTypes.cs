@@ -1,0 +1,9 @@
+/*
+ * The SAL configuration that the infrastructure names.
+ */
+namespace Rendario.Applications.SAL.Infrastructure
+{
+    public interface ISALConfiguration
+    {
+    }
+}
