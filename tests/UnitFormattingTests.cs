@@ -40,6 +40,7 @@ public class UnitFormattingTests
         Assert.Equal("m¯¹", inverted.Symbol);
         Assert.Equal(-2, inverted.PrefixExponent);
         Assert.Equal("m", UnitProcessing.Multiply(new Unit("m/s"), new Unit("s")).Symbol);
+        Assert.Equal("1.000 mm²", SIFormatter.Format(1e-6, UnitProcessing.Multiply(Unit.Meter, Unit.Meter), SIFormat.SI));
     }
 
     [Theory]
@@ -114,6 +115,7 @@ public class UnitFormattingTests
     [InlineData("A·s", "1/({0}A·s)")]
     [InlineData("s¯¹", "s")]
     [InlineData("m", "m¯¹")]
+    [InlineData("m²", "m¯²")]
     public void InvertBranches(string symbol, string expected)
     {
         Assert.Equal(expected, UnitProcessing.Invert(new Unit(symbol)).Symbol);
@@ -123,6 +125,7 @@ public class UnitFormattingTests
     [InlineData("m", "m", "m²")]
     [InlineData("m²/s", "s^5", "m²·s^4")]
     [InlineData("kg·m/s²", "s²/kg", "m")]
+    [InlineData("1/({0}A·s)", "A", "s¯¹")]
     public void MultiplySumsAndCancelsExponents(string a, string b, string expected)
     {
         Assert.Equal(expected, UnitProcessing.Multiply(new Unit(a), new Unit(b)).Symbol);

@@ -57,8 +57,8 @@ namespace Rendario.Common.Types.Processing
             }
             else
             {
-                // A plain symbol gains ¯¹, so "m" becomes "m¯¹".
-                return new Unit(symbol + @"¯¹", -prefixExponent);
+                // A single factor has its exponent negated, so "m" becomes "m¯¹" and "m²" "m¯²".
+                return new Unit(GetSymbol(symbol) + CreateExponent(-GetExponent(symbol)), -prefixExponent);
             }
         }
 
@@ -70,7 +70,9 @@ namespace Rendario.Common.Types.Processing
             out List<string> denominatorSymbols)
         {
             //  Split in nominator and denominator
-            string[] nominatorDenominator = unit.Symbol.Split(new char[] {'/'});
+            // Brackets and the "{0}" placeholder that Invert writes, as in "1/({0}A·s)", are
+            // dropped, and so is the numerator "1" below.
+            string[] nominatorDenominator = RemoveBrackets(unit.Symbol.Replace("{0}", string.Empty)).Split(new char[] {'/'});
 
             // Cannot be more then 2 devisors
             if (nominatorDenominator.Length > 2)
@@ -82,6 +84,7 @@ namespace Rendario.Common.Types.Processing
             //  Split in array of symbols            
 
             numeratorSymbols = new List<string>(nominatorDenominator[0].Split("·"[0]));
+            numeratorSymbols.Remove("1");
 
             //  Denominator exsits
             if (nominatorDenominator.Length == 2)
@@ -116,10 +119,11 @@ namespace Rendario.Common.Types.Processing
             List<string> symbolAndExponentStringsOfB = AppendSymbols(invertedSymbolsA, invertedSymbolsB);
 
             symbolAndExponentStringsOfA = AppendSymbols(symbolAndExponentStringsOfA, symbolAndExponentStringsOfB);
-            // "m/s" times "s" collects m, s and s¯¹; s sums to 0 and is dropped, giving "m". The
-            // single-argument Unit constructor is used, so neither input's PrefixExponent is
-            // passed on.
-            return (new Unit(CombineSymbols(symbolAndExponentStringsOfA)));
+            // "m/s" times "s" collects m, s and s¯¹; s sums to 0 and is dropped, giving "m". A
+            // prefix stands before the first factor, so that factor's summed exponent is the
+            // product's PrefixExponent: "m" times "m" gives "m²" with 2.
+            string symbol = CombineSymbols(symbolAndExponentStringsOfA);
+            return (new Unit(symbol, GetExponent(symbol.Split("·"[0])[0])));
         }
         //  Combines two symbol arrays by joining them.
         private static List<string> AppendSymbols(List<string> symbolsA, List<string> symbolsB)
