@@ -18,6 +18,7 @@ public class UnitFormattingTests
     public void ParseScalesByThePrefixInTheText()
     {
         Assert.Equal(0.0125, SIFormatter.Parse("12.5 mV", new Unit("V")), 12);
+        Assert.Equal(0.002, SIFormatter.Parse(SIFormatter.Format(0.002, new Unit("kg"), SIFormat.SI), new Unit("kg")), 12);
     }
 
     [Fact]

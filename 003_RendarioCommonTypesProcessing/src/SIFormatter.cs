@@ -139,7 +139,7 @@ namespace Rendario.Common.Types.Processing
 
             // For a unit with PrefixExponent 1 and 3 digits, 0.00561 gives floor(log10 0.00561 /
             // 3) × 3 = floor(-0.75) × 3 = -3 and a scaled value of 5.61. The digit count below is
-            // then |3 − 0 − 1| = 2, which prints 5.61 with the prefix of value -3.
+            // then 3 − 0 − 1 = 2, which prints 5.61 with the prefix of value -3.
             SIPrefix foundPrefix = FindSIPrefix(unit, value, SIPrefix.Femto, SIPrefix.Tera, SIPrefix.None, significantDigits);
             string prefix = SymbolFromPrefix(foundPrefix);
 
@@ -150,9 +150,9 @@ namespace Rendario.Common.Types.Processing
             // fraction digits.
             if (value != 0)
             {
-                // Math.Abs turns a negative count positive: a scaled 10000 with 3 significant
-                // digits gives |3 − 4 − 1| = 2 decimals.
-                numberOfFractionDigits = Math.Abs(significantDigits - (int)Math.Floor(
+                // A negative count becomes zero: a scaled 10000 with 3 significant digits gives
+                // no decimals.
+                numberOfFractionDigits = Math.Max(0, significantDigits - (int)Math.Floor(
                     Math.Log10(Math.Abs(value))) - 1);
 
                 // From MSDN: If format is "F", specifierValue must be an integer from 0 to 99.
@@ -268,6 +268,7 @@ namespace Rendario.Common.Types.Processing
         public static double Parse(string text, Unit expectedUnit, SIPrefix prefix = SIPrefix.None)
         {
             double value = 0;
+            double correction = 1;
 
             // This runs before trimming, so whitespace-only text passes here and later fails as
             // FormatException because its numeric part is empty.
@@ -287,6 +288,10 @@ namespace Rendario.Common.Types.Processing
             {
                 string unit = text.Substring(firstNonNumberIndex).Trim();
 
+                // Format writes kilogram units in grams, so the prefix is read against "g" and
+                // the value divided back into kilograms: "2 g" gives 0.002 kg.
+                correction = CorrectForKilogram(ref expectedUnit);
+
                 //  Get SI prefix from first non-numeric char if available
                 prefix = PrefixFromString(unit, expectedUnit.Symbol);
             }
@@ -300,7 +305,7 @@ namespace Rendario.Common.Types.Processing
                 value = ParseExtendedWithInfinity(numericPartString);
                 // Scaling uses the expected unit's PrefixExponent, so for an area unit with
                 // exponent 2 a prefix of value -3 multiplies by 10^-6.
-                value = value * FactorFromPrefix(prefix, expectedUnit.PrefixExponent);
+                value = value * FactorFromPrefix(prefix, expectedUnit.PrefixExponent) / correction;
             }
             catch
             {
@@ -460,7 +465,7 @@ namespace Rendario.Common.Types.Processing
                     // with the prefix of value 3.
                     if (signiFicantDigits < Math.Abs(3 * unit.PrefixExponent))
                     {
-                        deviser = Math.Pow(10, Math.Abs(3 * unit.PrefixExponent - signiFicantDigits));
+                        deviser = Math.Pow(10, Math.Abs(3 * unit.PrefixExponent) - signiFicantDigits);
                     }
                     int exponent = (int)Math.Floor(Math.Log10(value * deviser) / stepSize) * stepSize;
                     // Dividing by PrefixExponent converts back to a prefix exponent. For an
