@@ -36,18 +36,18 @@ namespace Rendario.ImageProcessing.Interface.Raw
 
         /// <summary>
         /// A histogram is a 256 array of bins. Bin[0] contains the number of
-        /// occurances of RawImage rows that contain 0, Bin[1] - 1, ... up to
+        /// occurances of RawImage pixels that contain 0, Bin[1] - 1, ... up to
         /// Bin[255] - 255.
         /// 
         /// MapHistogram returns a 256 element integer array of bins where Bin[i] = j
-        /// means that Raw Image rows that contain value I should be mapped to
+        /// means that Raw Image pixels that contain value i should be mapped to
         /// value j.
         /// </summary>
         int[] MapHistogram(RawImage img, int[] masterHistogram);
 
         /// <summary>
         /// Applies histogram map Bin[i] = j, previously computed by MapHistogram
-        /// to RawImage img. Row pixels that contain i are mapped to j. This has the
+        /// to RawImage img. Raw pixels that contain i are mapped to j. This has the
         /// same function as MatchHistogram above except now only the histogram map
         /// computed by MapHistogram is used.
         /// </summary>
@@ -55,7 +55,7 @@ namespace Rendario.ImageProcessing.Interface.Raw
 
         /// <summary>
         /// Computes a 256 bin histogram for the RawImage image.
-        /// Bin[i] = k where k counts the number of row pixels that contain gray value i.
+        /// Bin[i] = k where k counts the number of raw pixels that contain gray value i.
         /// </summary>
         int[] Histogram(RawImage image);
     }

@@ -11,15 +11,10 @@ namespace Rendario.ImageProcessing.Interface.Raw
     public interface IGeometric
     {
         /// <summary>
-        /// Creates a scaled RawImage. This in effect reduces the size of a larger image
-        /// by a scale factor. There are no constraints on the size of outSize after recieving
-        /// the double that must be encoded into it. You can safely use this to scale very large
-        /// image down by the same factor in the x direction as the y direction, which is art
-        /// of what you are asking for. All it scales up across as well. There is no zoom.
+        /// Creates a scaled RawImage, most often to reduce the size of a larger image.
         /// </summary>
         /// <param name="image">Non zoomed image to process.</param>
-        /// <param name="outSize">The last piece of information that needs to be encoded in 
-        /// order to perform this operation.</param>
+        /// <param name="outSize">The width and height in pixels of the scaled image.</param>
         RawImage Scale(RawImage image, Size outSize);
     }
 }
