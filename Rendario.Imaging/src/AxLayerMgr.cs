@@ -896,13 +896,13 @@ namespace Rendario.Imaging
             Int32 button_mask = 0;
 
             if ((buttons & System.Windows.Forms.MouseButtons.Left) != 0)
-                button_mask |= 0x01;
+                button_mask |= (Int32)gen.MouseButtons.FEIMOUSE_PRIMARY;
 
             if ((buttons & System.Windows.Forms.MouseButtons.Right) != 0)
-                button_mask |= 0x02;
+                button_mask |= (Int32)gen.MouseButtons.FEIMOUSE_SECONDARY;
 
             if ((buttons & System.Windows.Forms.MouseButtons.Middle) != 0)
-                button_mask |= 0x04;
+                button_mask |= (Int32)gen.MouseButtons.FEIMOUSE_TERTIARY;
 
             return button_mask;
         } // ConvertMouseButtons
@@ -917,13 +917,13 @@ namespace Rendario.Imaging
             Int32 modifier_mask = 0;
 
             if ((keys & Keys.Alt) != 0)
-                modifier_mask |= 0x30;
+                modifier_mask |= (Int32)gen.MouseModifiers.FEIKEY_ALT;
 
             if ((keys & Keys.Shift) != 0)
-                modifier_mask |= 0x03;
+                modifier_mask |= (Int32)gen.MouseModifiers.FEIKEY_SHIFT;
 
             if ((keys & Keys.Control) != 0)
-                modifier_mask |= 0x0C;
+                modifier_mask |= (Int32)gen.MouseModifiers.FEIKEY_CONTROL;
 
             return modifier_mask;
         } // ConvertMouseModifiers
