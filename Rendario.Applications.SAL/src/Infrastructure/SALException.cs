@@ -47,10 +47,8 @@ namespace Rendario.Applications.SAL.Infrastructure
 
             // A null inner exception fails this type test, so the description is returned
             // unchanged.
-            if (innerException is COMException)
+            if (innerException is COMException comException)
             {
-                var comException = (COMException)innerException;
-
                 // Trim keeps a whitespace-only COM message from adding an empty suffix. Example:
                 // description "Grab failed" with COM message "Timeout" gives "Grab failed. The
                 // error occurred was: Timeout".
