@@ -10,7 +10,7 @@ namespace Rendario.Applications.SAL.Positioning
     public interface INotchOrientationReference : IActualValue<Angle>, IIsAvailable
     {
         /// <summary>
-        /// By default the value forbeam type.NotchOrientationReference is based on the given sample holder/stage. This
+        /// By default the value for beam.NotchOrientationReference is based on the given sample holder/stage. This
         /// is in most cases the center of a FOUP or just the SampleLoadingPosition. However, if this is not the
         /// desired reference this method can be used to override the reference to any desired angle. This additional
         /// difference angle will then be added to all notch/fiducial orientations, e.g. to the SampleOrientation. It is

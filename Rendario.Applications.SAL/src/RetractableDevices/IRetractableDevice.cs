@@ -10,11 +10,11 @@ namespace Rendario.Applications.SAL.RetractableDevices
 {
     public interface IRetractableDevice
     {
-        /// <exception cref="RetractableDeviceException">Failed to insert the retractabledevice. To identify the exact
+        /// <exception cref="RetractableDeviceException">Failed to insert the retractable device. To identify the exact
         /// error that occurred use the <see cref="RetractableDeviceException.Status"/> property.</exception>
         void Insert();
 
-        /// <exception cref="RetractableDeviceException">Failed to retract theretractabledevice. To identify the exact
+        /// <exception cref="RetractableDeviceException">Failed to retract the retractable device. To identify the exact
         /// error that occurred use the <see cref="RetractableDeviceException.Status"/> property.</exception>
         void Retract();
         /// <summary>

@@ -1,5 +1,5 @@
 /*
- * Internal valve contract with close, open, lock-opened and unlock-opened actions.
+ * Valve contract with close, open, lock-opened and unlock-opened actions.
  */
 namespace Rendario.Applications.SAL.Vacuum
 {
