@@ -30,7 +30,7 @@ namespace Rendario.Common.Types.Processing
             return lambda;
         }
 
-        private const double CelciusOffset = 273.15;
+        private const double CelsiusOffset = 273.15;
 
         /// <summary>
         /// Each entry defines target = source × Factor − Offset, and Convert also applies it
@@ -41,7 +41,7 @@ namespace Rendario.Common.Types.Processing
             new Converter { Source = Unit.Radian, Target = Unit.DegreeAngle, Factor = 360 / (Math.PI * 2) },
             new Converter { Source = Unit.Pascal, Target = Unit.MilliBar, Factor = 1E-2 },
             new Converter { Source = Unit.Pascal, Target = Unit.Torr, Factor = 7.50061683*1E-3 },
-            new Converter { Source = Unit.Kelvin, Target = Unit.DegreeCelsius, Factor = 1, Offset = CelciusOffset },
+            new Converter { Source = Unit.Kelvin, Target = Unit.DegreeCelsius, Factor = 1, Offset = CelsiusOffset },
             new Converter { Source = Unit.None, Target = Unit.Percent, Factor = 100 },
             new Converter { Source = Unit.Meter, Target = Unit.Angstrom, Factor = 1E10 },
             new Converter

@@ -372,9 +372,9 @@ namespace Rendario.Common.Types.Processing
             return prefix;
         }
 
-        private static SIPrefix SIPrefixFromChar(char charachter)
+        private static SIPrefix SIPrefixFromChar(char character)
         {
-            switch (charachter)
+            switch (character)
             {
                 case ('f'):
                     return SIPrefix.Femto;
@@ -439,7 +439,7 @@ namespace Rendario.Common.Types.Processing
         }
 
         // Finds the prefix that will be used when formatting using prefixes
-        private static SIPrefix FindSIPrefix(Unit unit, double value, SIPrefix minimumPrefix, SIPrefix maximumPrefix, SIPrefix defaultPrefix, int signiFicantDigits = 15)
+        private static SIPrefix FindSIPrefix(Unit unit, double value, SIPrefix minimumPrefix, SIPrefix maximumPrefix, SIPrefix defaultPrefix, int significantDigits = 15)
         {
             // No prefix for angle, percent or no unit
             if (unit == Unit.DegreeAngle || unit == Unit.Percent || unit == Unit.None)
@@ -463,9 +463,9 @@ namespace Rendario.Common.Types.Processing
                     // is scaled up so the prefix changes earlier. With 2 digits and exponent 1 the
                     // deviser is 10, so 150 gives floor(log10 1500 / 3) × 3 = 3 and prints as 0.15
                     // with the prefix of value 3.
-                    if (signiFicantDigits < Math.Abs(3 * unit.PrefixExponent))
+                    if (significantDigits < Math.Abs(3 * unit.PrefixExponent))
                     {
-                        deviser = Math.Pow(10, Math.Abs(3 * unit.PrefixExponent) - signiFicantDigits);
+                        deviser = Math.Pow(10, Math.Abs(3 * unit.PrefixExponent) - significantDigits);
                     }
                     int exponent = (int)Math.Floor(Math.Log10(value * deviser) / stepSize) * stepSize;
                     // Dividing by PrefixExponent converts back to a prefix exponent. For an
