@@ -23,19 +23,19 @@ namespace Rendario.Common.Types.Processing
             {
                 // The '/' test comes first, so "kg·m/s" takes this branch and becomes "s/kg·m".
                 // Only the parts before and after the first slash are used.
-                string[] splittedUnitSymbole = symbol.Split(new char[] { '/' });
+                string[] symbolParts = symbol.Split(new char[] { '/' });
 
                 // A numerator of "1" marks an existing reciprocal, so "1/(A·s)" gives "A·s".
-                if (splittedUnitSymbole[0] == "1")
+                if (symbolParts[0] == "1")
                 {
-                    splittedUnitSymbole[1] = RemoveBrackets(splittedUnitSymbole[1]);
-                    return new Unit(splittedUnitSymbole[1], -prefixExponent);
+                    symbolParts[1] = RemoveBrackets(symbolParts[1]);
+                    return new Unit(symbolParts[1], -prefixExponent);
                 }
                 else
                 {
                     // Brackets are removed from the denominator only, before the swap.
-                    splittedUnitSymbole[1] = RemoveBrackets(splittedUnitSymbole[1]);
-                    return new Unit(splittedUnitSymbole[1] + "/" + splittedUnitSymbole[0], -prefixExponent);
+                    symbolParts[1] = RemoveBrackets(symbolParts[1]);
+                    return new Unit(symbolParts[1] + "/" + symbolParts[0], -prefixExponent);
                 }
             }
             //  Multiplication sign in unit symbol
@@ -72,10 +72,10 @@ namespace Rendario.Common.Types.Processing
             //  Split in nominator and denominator
             // Brackets and the "{0}" placeholder that Invert writes, as in "1/({0}A·s)", are
             // dropped, and so is the numerator "1" below.
-            string[] nominatorDenominator = RemoveBrackets(unit.Symbol.Replace("{0}", string.Empty)).Split(new char[] {'/'});
+            string[] numeratorAndDenominator = RemoveBrackets(unit.Symbol.Replace("{0}", string.Empty)).Split(new char[] {'/'});
 
             // Cannot be more then 2 devisors
-            if (nominatorDenominator.Length > 2)
+            if (numeratorAndDenominator.Length > 2)
             {
                 // Three or more parts cannot map onto one numerator and one denominator list.
                 throw new ArgumentOutOfRangeException("There can only be one devisor in the unit.");
@@ -83,15 +83,15 @@ namespace Rendario.Common.Types.Processing
 
             //  Split in array of symbols            
 
-            numeratorSymbols = new List<string>(nominatorDenominator[0].Split("·"[0]));
+            numeratorSymbols = new List<string>(numeratorAndDenominator[0].Split("·"[0]));
             numeratorSymbols.Remove("1");
 
             //  Denominator exsits
-            if (nominatorDenominator.Length == 2)
+            if (numeratorAndDenominator.Length == 2)
             {
                 // "kg·m/s²" gives numerator ["kg", "m"] and denominator ["s²"]. With no slash the
                 // denominator is null, which InvertSymbols and AppendSymbols accept.
-                denominatorSymbols = new List<string>(nominatorDenominator[1].Split("·"[0]));
+                denominatorSymbols = new List<string>(numeratorAndDenominator[1].Split("·"[0]));
             }
             else
             {
@@ -105,9 +105,9 @@ namespace Rendario.Common.Types.Processing
         public static Unit Multiply(Unit unitA, Unit unitB)
         {
             //  Split nominator and denominator
-            List<string> symbolsANominator, symbolsADenominator, symbolsBNominator, symbolsBDenominator;
-            SplitUnitInSymbols(unitA, out symbolsANominator, out symbolsADenominator);
-            SplitUnitInSymbols(unitB, out symbolsBNominator, out symbolsBDenominator);
+            List<string> symbolsANumerator, symbolsADenominator, symbolsBNumerator, symbolsBDenominator;
+            SplitUnitInSymbols(unitA, out symbolsANumerator, out symbolsADenominator);
+            SplitUnitInSymbols(unitB, out symbolsBNumerator, out symbolsBDenominator);
 
             //  Invert denominators
             List<string> invertedSymbolsA = InvertSymbols(symbolsADenominator);
@@ -115,14 +115,14 @@ namespace Rendario.Common.Types.Processing
             List<string> invertedSymbolsB = InvertSymbols(symbolsBDenominator);
 
             //  Create symbol array of a + b
-            List<string> symbolAndExponentStringsOfA = AppendSymbols(symbolsANominator, symbolsBNominator);
-            List<string> symbolAndExponentStringsOfB = AppendSymbols(invertedSymbolsA, invertedSymbolsB);
+            List<string> productSymbols = AppendSymbols(symbolsANumerator, symbolsBNumerator);
+            List<string> invertedDenominators = AppendSymbols(invertedSymbolsA, invertedSymbolsB);
 
-            symbolAndExponentStringsOfA = AppendSymbols(symbolAndExponentStringsOfA, symbolAndExponentStringsOfB);
+            productSymbols = AppendSymbols(productSymbols, invertedDenominators);
             // "m/s" times "s" collects m, s and s¯¹; s sums to 0 and is dropped, giving "m". A
             // prefix stands before the first factor, so that factor's summed exponent is the
             // product's PrefixExponent: "m" times "m" gives "m²" with 2.
-            string symbol = CombineSymbols(symbolAndExponentStringsOfA);
+            string symbol = CombineSymbols(productSymbols);
             return (new Unit(symbol, GetExponent(symbol.Split("·"[0])[0])));
         }
         //  Combines two symbol arrays by joining them.
@@ -166,16 +166,16 @@ namespace Rendario.Common.Types.Processing
 
             foreach (string symbol in symbolsAndExponents)
             {
-                string unit = GetSymbol(symbol);
+                string baseSymbol = GetSymbol(symbol);
                 int exponent = GetExponent(symbol);
 
-                if (symbolsDictionary.ContainsKey(unit))
+                if (symbolsDictionary.ContainsKey(baseSymbol))
                 {
-                    symbolsDictionary[unit] += exponent;
+                    symbolsDictionary[baseSymbol] += exponent;
                 }
                 else
                 {
-                    symbolsDictionary.Add(unit, exponent);
+                    symbolsDictionary.Add(baseSymbol, exponent);
                 }
             }
 
