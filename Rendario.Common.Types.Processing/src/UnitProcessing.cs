@@ -83,7 +83,7 @@ namespace Rendario.Common.Types.Processing
 
             //  Split in array of symbols            
 
-            numeratorSymbols = new List<string>(numeratorAndDenominator[0].Split("·"[0]));
+            numeratorSymbols = new List<string>(numeratorAndDenominator[0].Split('·'));
             numeratorSymbols.Remove("1");
 
             //  Denominator exsits
@@ -91,7 +91,7 @@ namespace Rendario.Common.Types.Processing
             {
                 // "kg·m/s²" gives numerator ["kg", "m"] and denominator ["s²"]. With no slash the
                 // denominator is null, which InvertSymbols and AppendSymbols accept.
-                denominatorSymbols = new List<string>(numeratorAndDenominator[1].Split("·"[0]));
+                denominatorSymbols = new List<string>(numeratorAndDenominator[1].Split('·'));
             }
             else
             {
@@ -123,7 +123,7 @@ namespace Rendario.Common.Types.Processing
             // prefix stands before the first factor, so that factor's summed exponent is the
             // product's PrefixExponent: "m" times "m" gives "m²" with 2.
             string symbol = CombineSymbols(productSymbols);
-            return (new Unit(symbol, GetExponent(symbol.Split("·"[0])[0])));
+            return (new Unit(symbol, GetExponent(symbol.Split('·')[0])));
         }
         //  Combines two symbol arrays by joining them.
         private static List<string> AppendSymbols(List<string> symbolsA, List<string> symbolsB)
