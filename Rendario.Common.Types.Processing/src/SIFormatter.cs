@@ -458,16 +458,16 @@ namespace Rendario.Common.Types.Processing
                     // inverse one.
                     int stepSize = 3 * unit.PrefixExponent;
 
-                    double deviser = 1;
+                    double scale = 1;
                     // Only the significant-digits overload passes less than 15, and then the value
                     // is scaled up so the prefix changes earlier. With 2 digits and exponent 1 the
-                    // deviser is 10, so 150 gives floor(log10 1500 / 3) × 3 = 3 and prints as 0.15
+                    // scale is 10, so 150 gives floor(log10 1500 / 3) × 3 = 3 and prints as 0.15
                     // with the prefix of value 3.
                     if (significantDigits < Math.Abs(3 * unit.PrefixExponent))
                     {
-                        deviser = Math.Pow(10, Math.Abs(3 * unit.PrefixExponent) - significantDigits);
+                        scale = Math.Pow(10, Math.Abs(3 * unit.PrefixExponent) - significantDigits);
                     }
-                    int exponent = (int)Math.Floor(Math.Log10(value * deviser) / stepSize) * stepSize;
+                    int exponent = (int)Math.Floor(Math.Log10(value * scale) / stepSize) * stepSize;
                     // Dividing by PrefixExponent converts back to a prefix exponent. For an
                     // inverse unit with exponent -1 and value 1000, the step is -3, floor(3 / -3)
                     // × -3 = 3, and 3 / -1 = -3, so the scaled value is 1.
@@ -504,7 +504,7 @@ namespace Rendario.Common.Types.Processing
 
             value *= CorrectForKilogram(ref unit);
 
-            // No significant-digit count is passed, so the default of 15 leaves the deviser at 1
+            // No significant-digit count is passed, so the default of 15 leaves the scale at 1
             // for units with PrefixExponent up to 5.
             SIPrefix foundPrefix = FindSIPrefix(unit, value, minimumPrefix, maximumPrefix, defaultPrefix);
 
