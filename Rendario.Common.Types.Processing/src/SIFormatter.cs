@@ -622,9 +622,7 @@ namespace Rendario.Common.Types.Processing
             // as 1.234E+4.
             var sbStringFormat = new StringBuilder("{0:#.");
 
-            string strExpTmp = new string('0', numberOfFractionDigits);
-
-            sbStringFormat.Append(strExpTmp);
+            sbStringFormat.Append(new string('0', numberOfFractionDigits));
             sbStringFormat.Append("E+0}");
 
             return sbStringFormat.ToString();
