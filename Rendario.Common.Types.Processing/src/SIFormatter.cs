@@ -550,7 +550,7 @@ namespace Rendario.Common.Types.Processing
             {
                 symbol = symbol.Substring(1, symbol.Length - 1);
                 unit = new Unit(symbol, unit.PrefixExponent);
-                correction = Math.Pow(10, 3 * Math.Abs(unit.PrefixExponent));
+                correction = Math.Pow(10, (int)SIPrefix.Kilo * Math.Abs(unit.PrefixExponent));
             }
 
             return correction;
