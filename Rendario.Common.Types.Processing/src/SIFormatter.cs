@@ -179,7 +179,7 @@ namespace Rendario.Common.Types.Processing
                 case SIPrefix.Nano:
                     return "n";
                 case SIPrefix.Micro:
-                    return "μ";  //  unchecked sign uses Greek letter Mu
+                    return "μ";  //  micro sign uses Greek letter Mu
                 case SIPrefix.Milli:
                     return "m";
                 case SIPrefix.Kilo:

@@ -155,10 +155,10 @@ namespace Rendario.Common.Types.Processing
         }
 
         /// <summary>
-        /// Combines multiple symbols with exponents, for example: mA², ²mA, Hz&#xB9; Joule""s&#x02AD;
+        /// Combines multiple symbols with exponents, for example: m, m² and s¯¹ give m³·s¯¹.
         /// </summary>
         /// <param name="symbolsAndExponents">A array of symbols with exponents</param>        
-        /// <returns>A string containing all the symbols with exponents separatеd within dotes</returns>
+        /// <returns>A string containing all the symbols with exponents separated by '·'</returns>
         private static string CombineSymbols(List<string> symbolsAndExponents)
         {
             // Keys are base symbols without exponent marks, so "m" and "m²" merge to exponent 3.
@@ -241,8 +241,8 @@ namespace Rendario.Common.Types.Processing
 
         /// <summary>
         /// Get symbol from a string that contains a symbol and a exponent.
-        /// The symbol can be from any single symbol format. Which includes multiple SymbolFromUnit additional
-        /// symboles. A - in front is currently not supported
+        /// The symbol is all text before the first exponent mark, so it can have several
+        /// characters. A - in front is currently not supported
         /// For example:
         /// -A/s   
         /// m/s &#xB9;
