@@ -646,7 +646,7 @@ namespace Rendario.Imaging.gen {
     /// Values 1, 2 and 4 are separate bits, so styles combine with OR. For example, FONT_BOLD |
     /// FONT_UNDERLINED is 5, and 5 &amp; FONT_ITALICS is 0.
     /// </summary>
-    public enum __MIDL___MIDL_itf_GenericLayers_0001_0067_0001 {
+    public enum FontStyle {
         FONT_BOLD = 1,
         
         FONT_ITALICS = 2,
@@ -658,7 +658,7 @@ namespace Rendario.Imaging.gen {
     /// CM_DEVICE, CM_IMAGE and CM_PHYSICAL are 1, 2 and 3, which are not separate bits, since 3
     /// equals 1 | 2. The later members, 4, 8 and 16, are single bits above that range.
     /// </summary>
-    public enum __MIDL___MIDL_itf_GenericLayers_0001_0067_0002 {
+    public enum CoordinateMode {
         CM_DEVICE = 1,
         
         CM_IMAGE = 2,
